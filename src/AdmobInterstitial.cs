@@ -38,9 +38,8 @@ public class AdmobInterstitial : MonoBehaviour
 
     public void Update()
     {
-        // Polled every frame; the plugin is queried before bol_ is checked, so
-        // isInterstitialLoaded is still called each frame after the ad has been shown.
-        if (jo.Call<bool>("isInterstitialLoaded") && bol_)
+        // Polled every frame until the ad has been shown.
+        if (bol_ && jo.Call<bool>("isInterstitialLoaded"))
         {
             // Cleared before displaying so the ad is shown at most once per component.
             bol_ = false;

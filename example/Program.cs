@@ -1,0 +1,6 @@
+var ad = new AdmobInterstitial();
+ad.Awake();
+for (int i = 0; i < 3; i++)
+{
+    ad.Update();
+}
